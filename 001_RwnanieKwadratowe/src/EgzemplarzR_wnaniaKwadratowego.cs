@@ -1,5 +1,5 @@
 using System;
-namespace RównanieKwadratowe
+namespace RównaniaKwadratowe.Model
 {
     public class EgzemplarzRównaniaKwadratowego
     {
