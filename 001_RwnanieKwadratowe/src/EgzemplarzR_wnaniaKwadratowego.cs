@@ -1,6 +1,12 @@
 using System;
 namespace RównaniaKwadratowe.Model
 {
+    public class RównaniaKwadratoweException : Exception {
+        public RównaniaKwadratoweException() : base("Współczynnik a nie może być równy 0")
+        {
+
+        }
+    }
     public class EgzemplarzRównaniaKwadratowego
     {
         private double? x1 = null;
@@ -15,6 +21,8 @@ namespace RównaniaKwadratowe.Model
         }
         public EgzemplarzRównaniaKwadratowego(double a, double b, double c)
         {
+            if (a == 0)
+                throw new RównaniaKwadratoweException();
             double d = b * b - 4 * a * c;
             // A negative discriminant gives NaN here, and NaN >= 0 is false, so both roots stay
             // null.
