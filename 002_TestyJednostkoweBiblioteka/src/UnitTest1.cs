@@ -33,6 +33,16 @@ namespace TestyJednostkowe_Biblioteka
         }
 
         [TestMethod]
+        public void TestBrakuRozwiązań()
+        {
+            // For (1, 0, 1) the discriminant is -4, so there are no real roots.
+            RównaniaKwadratowe.Model.EgzemplarzRównaniaKwadratowego x =
+                new RównaniaKwadratowe.Model.EgzemplarzRównaniaKwadratowego(1, 0, 1);
+            Assert.IsNull(x.X1, "x1");
+            Assert.IsNull(x.X2, "x2");
+        }
+
+        [TestMethod]
         public void TestPrywatnegoPola()
         {
             RównaniaKwadratowe.Model.EgzemplarzRównaniaKwadratowego x =
